@@ -35,11 +35,19 @@ namespace PelmeRa.Tests
             return (T)form.Controls.Find(name, true)[0];
         }
 
-        private T Find<T>(string name) where T : Control { return Find<T>(_form, name); }
+        private T Find<T>(string name) where T : Control
+        {
+            return Find<T>(_form, name);
+        }
+
         private FastColoredTextBox Input => Find<FastColoredTextBox>("TxtInput");
         private FastColoredTextBox Output => Find<FastColoredTextBox>("TxtOutput");
         private TextBox Delimiters => Find<TextBox>("TxtDelimiters");
-        private void Click(string name) { Find<Button>(name).PerformClick(); }
+
+        private void Click(string name)
+        {
+            Find<Button>(name).PerformClick();
+        }
 
         /// <summary>
         /// Shows a box's context menu, so that Opening runs, and returns the named items' Enabled.
@@ -52,7 +60,10 @@ namespace PelmeRa.Tests
             return enabled;
         }
 
-        private static void ClickMenu(Control box, string item) { box.ContextMenuStrip.Items[item].PerformClick(); }
+        private static void ClickMenu(Control box, string item)
+        {
+            box.ContextMenuStrip.Items[item].PerformClick();
+        }
 
         [Fact]
         public void ConvertSplitsOnEveryDelimiterAndDropsEmptyPieces()

@@ -53,12 +53,33 @@ namespace FastColoredTextBoxNS
         public string SelectedText => _textBox.SelectedText;
         public int SelectionLength => _textBox.SelectionLength;
 
-        public void Clear() { _textBox.Clear(); }
-        public void Cut() { _textBox.Cut(); }
-        public void Paste() { _textBox.Paste(); }
-        public void SelectAll() { _textBox.SelectAll(); }
-        public void BeginInit() { }
-        public void EndInit() { }
+        public void Clear()
+        {
+            _textBox.Clear();
+        }
+
+        public void Cut()
+        {
+            _textBox.Cut();
+        }
+
+        public void Paste()
+        {
+            _textBox.Paste();
+        }
+
+        public void SelectAll()
+        {
+            _textBox.SelectAll();
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
 
         protected override void OnContextMenuStripChanged(EventArgs e)
         {
