@@ -14,7 +14,7 @@ namespace FastColoredTextBoxNS
     {
     }
 
-    /// <summary>Raised on every change of the text, typed or set.</summary>
+    /// <summary>Passed with TextChanged, which is raised on every change of the text, typed or set.</summary>
     public class TextChangedEventArgs : EventArgs
     {
     }
