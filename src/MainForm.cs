@@ -116,8 +116,7 @@ namespace PelmeRa
             foreach (var delim in delimiters)
             {
                 // Encode special whitespace characters so they're visible
-                var temp = ToDelimiterDisplayValue(delim);
-                delimString += temp + " ";
+                delimString += ToDelimiterDisplayValue(delim) + " ";
             }
             delimString = delimString.TrimEnd(' ');
             TxtDelimiters.Text = delimString;
@@ -131,12 +130,11 @@ namespace PelmeRa
         private string ToDelimiterDisplayValue(string value)
         {
             if (string.IsNullOrEmpty(value)) { return ""; }
-            var retval = value
+            return value
                 .Replace(" ", @"\s")
                 .Replace("\r\n", @"\r\n")
                 .Replace("\n", @"\n")
                 .Replace("\t", @"\t");
-            return retval;
         }
 
         /// <summary>
@@ -146,12 +144,11 @@ namespace PelmeRa
         private string FromDelimiterDisplayValue(string value)
         {
             if (string.IsNullOrEmpty(value)) { return ""; }
-            var retval = value
+            return value
                 .Replace(@"\s", " ")
                 .Replace(@"\r\n", "\r\n")
                 .Replace(@"\n", "\n")
                 .Replace(@"\t", "\t");
-            return retval;
         }
 
         private List<string> GetDelimiters()
@@ -404,8 +401,7 @@ namespace PelmeRa
             var lines = TxtInput.Text.Split(charToSplit, StringSplitOptions.RemoveEmptyEntries).ToList<string>();
             foreach (var line in lines)
             {
-                string newVal = string.Empty;
-                newVal = line.Trim().TrimStart(charsToRemove).TrimEnd(charsToRemove);
+                var newVal = line.Trim().TrimStart(charsToRemove).TrimEnd(charsToRemove);
                 if (string.IsNullOrWhiteSpace(newVal)) { continue; }
                 sb.AppendLine(newVal);
             }
