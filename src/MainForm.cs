@@ -31,7 +31,7 @@ namespace PelmeRa
         {
             TxtInput.Clear();
             TxtOutput.Clear();
-            this.Text = string.Format(Application.ProductName + " v." + Application.ProductVersion);
+            this.Text = Application.ProductName + " v." + Application.ProductVersion;
             // Each command-line argument becomes one input line. Setting Text raises TextChanged,
             // which builds the output.
             if (_args != null)
@@ -220,7 +220,6 @@ namespace PelmeRa
                 clean = dirty.Replace(",", ",\r\n");
             }
             TxtOutput.Text = clean;
-            return;
         }
 
         private void ProcessInputText()
@@ -407,7 +406,6 @@ namespace PelmeRa
             }
             // Setting Text raises TextChanged, so the output is rebuilt from the cleaned input.
             TxtInput.Text = sb.ToString();
-            return;
         }
         #endregion
     }
