@@ -70,7 +70,7 @@ namespace PelmeRa
             if (string.IsNullOrWhiteSpace(TxtInput.Text)) { return; }
 
             // Toggle the Pivot flag so the user can toggle back and forth on views
-            if (_pivoted) { _pivoted = false; } else { _pivoted = true; }
+            _pivoted = !_pivoted;
             PivotData();
         }
 
