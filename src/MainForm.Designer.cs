@@ -51,12 +51,12 @@ namespace PelmeRa
             this.CtxInputPaste = new System.Windows.Forms.ToolStripMenuItem();
             this.CtxInputSep1 = new System.Windows.Forms.ToolStripSeparator();
             this.CtxInputSelectAll = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripSeparator();
+            this.CtxInputSep2 = new System.Windows.Forms.ToolStripSeparator();
             this.CtxInputCleanup = new System.Windows.Forms.ToolStripMenuItem();
             this.TxtOutput = new FastColoredTextBoxNS.FastColoredTextBox();
             this.CtxOutput = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.CtxOutputCopy = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripSeparator();
+            this.CtxOutputSep1 = new System.Windows.Forms.ToolStripSeparator();
             this.CtxOutputSelectAll = new System.Windows.Forms.ToolStripMenuItem();
             this.GbQuoteMarks = new System.Windows.Forms.GroupBox();
             this.RadDouble = new System.Windows.Forms.RadioButton();
@@ -257,7 +257,7 @@ namespace PelmeRa
             this.CtxInputPaste,
             this.CtxInputSep1,
             this.CtxInputSelectAll,
-            this.toolStripMenuItem2,
+            this.CtxInputSep2,
             this.CtxInputCleanup});
             this.CtxInput.Name = "CtxInput";
             this.CtxInput.Size = new System.Drawing.Size(154, 126);
@@ -296,10 +296,10 @@ namespace PelmeRa
             this.CtxInputSelectAll.Text = "Select All";
             this.CtxInputSelectAll.Click += new System.EventHandler(this.CtxInputSelectAll_Click);
             // 
-            // toolStripMenuItem2
+            // CtxInputSep2
             // 
-            this.toolStripMenuItem2.Name = "toolStripMenuItem2";
-            this.toolStripMenuItem2.Size = new System.Drawing.Size(150, 6);
+            this.CtxInputSep2.Name = "CtxInputSep2";
+            this.CtxInputSep2.Size = new System.Drawing.Size(150, 6);
             // 
             // CtxInputCleanup
             // 
@@ -348,7 +348,7 @@ namespace PelmeRa
             // 
             this.CtxOutput.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.CtxOutputCopy,
-            this.toolStripMenuItem1,
+            this.CtxOutputSep1,
             this.CtxOutputSelectAll});
             this.CtxOutput.Name = "CtxOutput";
             this.CtxOutput.Size = new System.Drawing.Size(123, 54);
@@ -361,10 +361,10 @@ namespace PelmeRa
             this.CtxOutputCopy.Text = "Copy";
             this.CtxOutputCopy.Click += new System.EventHandler(this.CtxOutputCopy_Click);
             // 
-            // toolStripMenuItem1
+            // CtxOutputSep1
             // 
-            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-            this.toolStripMenuItem1.Size = new System.Drawing.Size(119, 6);
+            this.CtxOutputSep1.Name = "CtxOutputSep1";
+            this.CtxOutputSep1.Size = new System.Drawing.Size(119, 6);
             // 
             // CtxOutputSelectAll
             // 
@@ -464,9 +464,9 @@ namespace PelmeRa
         private System.Windows.Forms.ToolStripMenuItem CtxInputSelectAll;
         private System.Windows.Forms.ContextMenuStrip CtxOutput;
         private System.Windows.Forms.ToolStripMenuItem CtxOutputCopy;
-        private System.Windows.Forms.ToolStripSeparator toolStripMenuItem1;
+        private System.Windows.Forms.ToolStripSeparator CtxOutputSep1;
         private System.Windows.Forms.ToolStripMenuItem CtxOutputSelectAll;
-        private System.Windows.Forms.ToolStripSeparator toolStripMenuItem2;
+        private System.Windows.Forms.ToolStripSeparator CtxInputSep2;
         private System.Windows.Forms.ToolStripMenuItem CtxInputCleanup;
     }
 }
